@@ -1,0 +1,5 @@
+namespace Melteria.Masterdata;
+
+public class MasterdataHttpApiClientModule : AbpModule
+{
+}

@@ -1,0 +1,5 @@
+namespace Melteria.NameTranslator;
+
+public class NameTranslatorHttpApiClientModule : AbpModule
+{
+}

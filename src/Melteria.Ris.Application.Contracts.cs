@@ -1,0 +1,5 @@
+namespace Melteria.Ris;
+
+public class RisApplicationContractsModule : AbpModule
+{
+}

@@ -1,0 +1,5 @@
+namespace Melteria.Shared;
+
+public class sharedHttpApiClientModule : AbpModule
+{
+}

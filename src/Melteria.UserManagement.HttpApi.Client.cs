@@ -1,0 +1,5 @@
+namespace Melteria.UserManagement;
+
+public class UserManagementHttpApiClientModule : AbpModule
+{
+}
