@@ -19,7 +19,7 @@ using AbpEx.GeneralLedger;
 /// registered.
 /// </summary>
 [DependsOn(
-    typeof(sharedHttpApiClientModule),
+    typeof(SharedHttpApiClientModule),
     typeof(RisApplicationContractsModule),
     typeof(MasterdataHttpApiClientModule),
     typeof(UserManagementHttpApiClientModule),

@@ -1,5 +1,5 @@
 namespace Melteria.Shared;
 
-public class sharedHttpApiClientModule : AbpModule
+public class SharedHttpApiClientModule : AbpModule
 {
 }
